@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace Deepl.Models
+{
+    public class TranslationResponse
+    {
+        [JsonProperty("translations")]
+        public TranslationResult[] translations { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace Deepl.Models
+{
+    public class TranslationResult
+    {
+        [JsonProperty("text")]
+        public string Text { get; set; }
+    }
+}
