@@ -8,13 +8,12 @@ namespace Deepl
     public class API
     {
         private const string BaseURL = "https://api.deepl.com/v2";
-        private readonly IRestClient client;
+        private readonly RestClient client;
         private string authKey;
 
         public API(string authKey)
         {
-            client = new RestClient(BaseURL);
-            client.UserAgent = "ZDSR";
+            client = new RestClient(new RestClientOptions(BaseURL) { UserAgent = "ZDSR" });
             client.UseNewtonsoftJson();
             this.authKey = authKey;
         }
@@ -35,13 +34,13 @@ namespace Deepl
 
         public UsageData GetUsage()
         {
-            var request = new RestRequest("usage", Method.POST);
+            var request = new RestRequest("usage", Method.Post);
             return Execute<UsageData>(request);
         }
 
         public string TranslateText(string sourceLanguage, string targetLanguage, string text)
         {
-            var request = new RestRequest("translate", Method.POST);
+            var request = new RestRequest("translate", Method.Post);
             request.AddParameter("text", text);
             request.AddParameter("source_lang", sourceLanguage);
             request.AddParameter("target_lang", targetLanguage);
