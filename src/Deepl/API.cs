@@ -13,7 +13,7 @@ namespace Deepl
 
         public API(string authKey)
         {
-            client = new RestClient(new RestClientOptions(BaseURL) { UserAgent = "ZDSR" });
+            client = new RestClient(new RestClientOptions(Environment.GetEnvironmentVariable("DEEPL_API_URL") ?? BaseURL) { UserAgent = "ZDSR" });
             client.UseNewtonsoftJson();
             this.authKey = authKey;
         }
@@ -42,7 +42,8 @@ namespace Deepl
         {
             var request = new RestRequest("translate", Method.Post);
             request.AddParameter("text", text);
-            request.AddParameter("source_lang", sourceLanguage);
+            if (sourceLanguage != null)
+                request.AddParameter("source_lang", sourceLanguage);
             request.AddParameter("target_lang", targetLanguage);
             return Execute<TranslationResponse>(request).translations[0].Text;
         }
