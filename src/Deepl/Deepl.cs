@@ -7,14 +7,14 @@ namespace Deepl
 {
 	public class Deepl : ITranslationAddin
 	{
-		private API c;
+		private API api;
 		
 
 		List<Lang> ITranslationAddin.GetSupportedLanguages() => Helper.Languages.Keys.ToList(); 
 
 		int ITranslationAddin.Initial()
 		{
-			c = new API("YOUR_DEEPL_AUTH_KEY");
+			api = new API("YOUR_DEEPL_AUTH_KEY");
 			return 1;
 		}
 
@@ -29,7 +29,7 @@ namespace Deepl
 
 			try
 			{
-				return c.TranslateText(Helper.Languages[src], Helper.Languages[dest], text);
+				return api.TranslateText(Helper.Languages[src], Helper.Languages[dest], text);
 			}
 			catch (Exception e)
 			{
