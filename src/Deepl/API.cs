@@ -45,7 +45,7 @@ namespace Deepl
             if (sourceLanguage != null)
                 request.AddParameter("source_lang", sourceLanguage);
             request.AddParameter("target_lang", targetLanguage);
-            return Execute<TranslationResponse>(request).translations[0].Text;
+            return Execute<TranslationResponse>(request).Translations[0].Text;
         }
     }
 }

@@ -5,6 +5,6 @@ namespace Deepl.Models
     public class TranslationResponse
     {
         [JsonProperty("translations")]
-        public TranslationResult[] translations { get; set; }
+        public TranslationResult[] Translations { get; set; }
     }
 }
